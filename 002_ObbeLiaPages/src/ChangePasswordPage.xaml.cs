@@ -1,0 +1,18 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Xaml;
+using Xamarin.Forms.Xaml.Diagnostics;
+
+namespace ObbeLia.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [XamlFilePath("Pages\\ChangePasswordPage.xaml")]
+    public partial class ChangePasswordPage : ContentPage
+    {
+        public ChangePasswordPage()
+        {
+            // Builds the title and centred welcome label declared in ChangePasswordPage.xaml.
+            InitializeComponent();
+        }
+    }
+}
