@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml.Diagnostics;
 namespace ObbeLia.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages\\ChangePasswordPage.xaml")]
     public partial class ChangePasswordPage : ContentPage
     {
         public ChangePasswordPage()

@@ -1,4 +1,3 @@
-using ObbeLia.Model;
 using Newtonsoft.Json;
 using System.IO;
 using System.Reflection;

@@ -1,4 +1,3 @@
-using ObbeLia.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
 using Xamarin.Forms.Xaml;

@@ -12,7 +12,7 @@ namespace ObbeLia.Pages {
     [XamlFilePath ("Pages\\WebView4.xaml")]
     public class WebView4 : ContentPage {
         [GeneratedCode ("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private WebView Webview;
+        private Xamarin.Forms.WebView Webview;
 
         public WebView4 ()
         {
@@ -38,8 +38,8 @@ namespace ObbeLia.Pages {
             global::Xamarin.Forms.Xaml.Diagnostics.VisualDiagnostics.RegisterSourceInfo (rowDefinition1 = new RowDefinition (), new global::System.Uri("Pages\\WebView4.xaml;assembly=ObbeLia", global::System.UriKind.RelativeOrAbsolute), 10, 18);
             RowDefinition rowDefinition2;
             global::Xamarin.Forms.Xaml.Diagnostics.VisualDiagnostics.RegisterSourceInfo (rowDefinition2 = new RowDefinition (), new global::System.Uri("Pages\\WebView4.xaml;assembly=ObbeLia", global::System.UriKind.RelativeOrAbsolute), 11, 18);
-            WebView webView;
-            global::Xamarin.Forms.Xaml.Diagnostics.VisualDiagnostics.RegisterSourceInfo (webView = new WebView (), new global::System.Uri("Pages\\WebView4.xaml;assembly=ObbeLia", global::System.UriKind.RelativeOrAbsolute), 14, 18);
+            Xamarin.Forms.WebView webView;
+            global::Xamarin.Forms.Xaml.Diagnostics.VisualDiagnostics.RegisterSourceInfo (webView = new Xamarin.Forms.WebView (), new global::System.Uri("Pages\\WebView4.xaml;assembly=ObbeLia", global::System.UriKind.RelativeOrAbsolute), 14, 18);
             StackLayout stackLayout;
             global::Xamarin.Forms.Xaml.Diagnostics.VisualDiagnostics.RegisterSourceInfo (stackLayout = new StackLayout (), new global::System.Uri("Pages\\WebView4.xaml;assembly=ObbeLia", global::System.UriKind.RelativeOrAbsolute), 13, 14);
             Grid grid;
@@ -75,7 +75,7 @@ namespace ObbeLia.Pages {
         private void __InitComponentRuntime ()
         {
             Xamarin.Forms.Xaml.Extensions.LoadFromXaml (this, typeof (WebView4));
-            Webview = this.FindByName<WebView> ("Webview");
+            Webview = this.FindByName<Xamarin.Forms.WebView> ("Webview");
         }
     }
 }
