@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms' Android activity: it loads the application and does for each page
 // what Android's renderers do when it comes on screen (marks it rendered), and it shows alerts
-// as text on standard output, answered with the accept button.
+// as text on standard output, answered with the accept button, else the only one it has.
 using System.Linq;
 using Android.App;
 using Xamarin.Forms.Internals;
@@ -40,8 +40,9 @@ namespace Xamarin.Forms.Platform.Android
             {
                 return;
             }
-            System.Console.WriteLine($"[alert {alert.Title}: {alert.Message} ({alert.Accept})]");
-            alert.SetResult(true);
+            // An alert with one button has only its cancel button; that is the one pressed.
+            System.Console.WriteLine($"[alert {alert.Title}: {alert.Message} ({alert.Accept ?? alert.Cancel})]");
+            alert.SetResult(alert.Accept != null);
         }
     }
 }
