@@ -16,11 +16,11 @@ namespace ObbeLia.Tests
         static string[] VerseLines(string file)
         {
             DirectoryInfo folder = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(folder.FullName, "002_ObbeLiaPages")))
+            while (!Directory.Exists(Path.Combine(folder.FullName, "ObbeLia")))
             {
                 folder = folder.Parent;
             }
-            using (JsonDocument json = JsonDocument.Parse(File.ReadAllText(Path.Combine(folder.FullName, "002_ObbeLiaPages", file))))
+            using (JsonDocument json = JsonDocument.Parse(File.ReadAllText(Path.Combine(folder.FullName, "ObbeLia", file))))
             {
                 return json.RootElement.GetProperty("lstclsGurbaniOutputs").EnumerateArray()
                     .Select(verse => verse.GetProperty("Scripture").GetString()).ToArray();
