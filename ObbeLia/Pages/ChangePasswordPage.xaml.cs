@@ -1,7 +1,5 @@
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Xaml.Diagnostics;
 
 namespace ObbeLia.Pages
 {
