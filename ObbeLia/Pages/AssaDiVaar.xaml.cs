@@ -30,7 +30,7 @@ namespace ObbeLia.Pages
             // The resource name is the assembly name, a dot, then the file name, so the JSON file
             // must be embedded at the project root.
             Stream stream = assembly.GetManifestResourceStream(assembly.GetName().Name + "." + jsonFileName);
-            using (var reader = new System.IO.StreamReader(stream))
+            using (var reader = new StreamReader(stream))
             {
                 var json = reader.ReadToEnd();
                 gurbaniList = JsonConvert.DeserializeObject<clsGurbaniOutlst>(json);

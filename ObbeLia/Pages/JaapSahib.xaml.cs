@@ -26,9 +26,9 @@ namespace ObbeLia.Pages
             // be an embedded resource at the project root; a missing resource returns null and the
             // StreamReader throws.
             Stream stream = assembly.GetManifestResourceStream(assembly.GetName().Name + "." + jsonFileName);
-            using (var reader = new System.IO.StreamReader(stream))
+            using (var reader = new StreamReader(stream))
             {
-                obj = Newtonsoft.Json.JsonConvert.DeserializeObject<clsGurbaniOutlst>(reader.ReadToEnd());
+                obj = JsonConvert.DeserializeObject<clsGurbaniOutlst>(reader.ReadToEnd());
             }
 
             lstSukhmaniSahibView.ItemsSource = obj.lstclsGurbaniOutputs;

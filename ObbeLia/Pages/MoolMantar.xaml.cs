@@ -20,7 +20,7 @@ namespace ObbeLia.Pages
 
             string _filename = "MoolMantra.json";
             clsGurbaniOutlst objMantarOutLst = new clsGurbaniOutlst();
-            System.Reflection.Assembly assemblyMantarJson = typeof(KirtanSohaila).GetTypeInfo().Assembly;
+            Assembly assemblyMantarJson = typeof(KirtanSohaila).GetTypeInfo().Assembly;
             // The resource name is the assembly name plus the file name; if MoolMantra.json is not
             // embedded under that name, GetManifestResourceStream returns null and the
             // StreamReader constructor throws.

@@ -29,7 +29,7 @@ namespace ObbeLia.Pages
             // The resource name is the assembly name plus the file name, so the JSON must be an
             // embedded resource at the project root; otherwise the stream is null and the reader
             // constructor throws.
-            using (var reader = new System.IO.StreamReader(assembly.GetManifestResourceStream($"{assembly.GetName().Name}.{strJSONFileName}")))
+            using (var reader = new StreamReader(assembly.GetManifestResourceStream($"{assembly.GetName().Name}.{strJSONFileName}")))
             {
                 oclsGurbaniOutlst = JsonConvert.DeserializeObject<clsGurbaniOutlst>(reader.ReadToEnd());
             }

@@ -25,7 +25,7 @@ namespace ObbeLia.Pages
             // embedded as a resource at the project root; a missing resource gives a null stream
             // and the StreamReader constructor throws.
             Stream stream = assembly.GetManifestResourceStream(assembly.GetName().Name + "." + jsonFileName);
-            using (var reader = new System.IO.StreamReader(stream))
+            using (var reader = new StreamReader(stream))
             {
                 var json = reader.ReadToEnd();
                 objNishanSahibOutLst= JsonConvert.DeserializeObject<clsGurbaniOutlst>(json);
