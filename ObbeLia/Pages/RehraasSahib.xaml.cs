@@ -30,10 +30,10 @@ namespace ObbeLia.Pages
             // The resource name is the assembly name plus the file name, so Rehraas.json must be
             // an embedded resource at the project root; otherwise the stream is null and the
             // reader throws.
-            using (var Filestream = new StreamReader(info.Assembly.GetManifestResourceStream(info.Assembly.GetName().Name + "." + file)))
+            using (var reader = new StreamReader(info.Assembly.GetManifestResourceStream(info.Assembly.GetName().Name + "." + file)))
             {
-                var JsonFileName = Filestream.ReadToEnd();
-                JsonData = JsonConvert.DeserializeObject<clsGurbaniOutlst>(JsonFileName);
+                var json = reader.ReadToEnd();
+                JsonData = JsonConvert.DeserializeObject<clsGurbaniOutlst>(json);
             }
 
             lstRehraasSahibView.ItemsSource = JsonData.lstclsGurbaniOutputs;

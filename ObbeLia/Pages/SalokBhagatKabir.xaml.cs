@@ -16,13 +16,13 @@ namespace ObbeLia.Pages
         }
         private void GetJsonData()
         {
-            var Assembly = IntrospectionExtensions.GetTypeInfo(typeof(SalokBhagatKabir)).Assembly;
+            var assembly = IntrospectionExtensions.GetTypeInfo(typeof(SalokBhagatKabir)).Assembly;
             string jsonFileName = "SalokBhagatKabeer.json";
             clsGurbaniOutlst objGurbaniOutlst = new clsGurbaniOutlst();
             // The resource name is the assembly name, a dot and the file name, so the JSON must be
             // embedded at the project root. Otherwise the stream is null and the StreamReader
             // constructor throws.
-            using (var reader = new System.IO.StreamReader(Assembly.GetManifestResourceStream($"{Assembly.GetName().Name}.{jsonFileName}")))
+            using (var reader = new System.IO.StreamReader(assembly.GetManifestResourceStream($"{assembly.GetName().Name}.{jsonFileName}")))
             {
                 var Jsonresult = reader.ReadToEnd();
                 objGurbaniOutlst = JsonConvert.DeserializeObject<clsGurbaniOutlst>(Jsonresult);

@@ -26,13 +26,13 @@ namespace ObbeLia.Pages
             // Replaced by the deserialized result below.
             var clsGurbaniList = new clsGurbaniOutlst();
 
-            string line;
+            string json;
             // Resource name is the assembly name plus the file name; renaming or moving the json
             // file, or dropping its embedded-resource build action, makes the stream null.
             using (var stream = new StreamReader(assembly.GetManifestResourceStream(assembly.GetName().Name + "." + jsonFilePath)))
             {                
-                line = stream.ReadToEnd();
-                clsGurbaniList = JsonConvert.DeserializeObject<clsGurbaniOutlst>(line);
+                json = stream.ReadToEnd();
+                clsGurbaniList = JsonConvert.DeserializeObject<clsGurbaniOutlst>(json);
                 //Fill itemsource for list view
                 lstSukhmaniSahibView.ItemsSource = clsGurbaniList.lstclsGurbaniOutputs;
             }
