@@ -31,7 +31,7 @@ namespace ObbeLia.Pages
                 obj = JsonConvert.DeserializeObject<clsGurbaniOutlst>(reader.ReadToEnd());
             }
 
-            lstSukhmaniSahibView.ItemsSource = obj.lstclsGurbaniOutputs;
+            lstJaapSahibView.ItemsSource = obj.lstclsGurbaniOutputs;
         }
 
     }

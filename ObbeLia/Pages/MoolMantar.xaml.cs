@@ -30,7 +30,7 @@ namespace ObbeLia.Pages
             }
 
 
-            lstJapjiSahibView.ItemsSource = objMantarOutLst.lstclsGurbaniOutputs;
+            lstMoolMantarView.ItemsSource = objMantarOutLst.lstclsGurbaniOutputs;
 
         }
 

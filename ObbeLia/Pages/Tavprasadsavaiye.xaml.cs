@@ -15,7 +15,7 @@ namespace ObbeLia.Pages
 		public Tavprasadsavaiye()
 		{
 			InitializeComponent();
-			// This must run after InitializeComponent, which assigns lstJapjiSahibView.
+			// This must run after InitializeComponent, which assigns lstTavprasadsavaiyeView.
 			GetJsonData();
 		}
 
@@ -32,7 +32,7 @@ namespace ObbeLia.Pages
 				Root = JsonConvert.DeserializeObject<clsGurbaniOutlst>(sreader.ReadToEnd());
 			}
 
-			lstJapjiSahibView.ItemsSource = Root.lstclsGurbaniOutputs;
+			lstTavprasadsavaiyeView.ItemsSource = Root.lstclsGurbaniOutputs;
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace ObbeLia.Pages
                 objNishanSahibOutLst= JsonConvert.DeserializeObject<clsGurbaniOutlst>(json);
             }
             // Each item's Scripture property binds to one centred row in the list template.
-            lstJapjiSahibView.ItemsSource = objNishanSahibOutLst.lstclsGurbaniOutputs;
+            lstChaupaiSahibView.ItemsSource = objNishanSahibOutLst.lstclsGurbaniOutputs;
         }
     }
 }
